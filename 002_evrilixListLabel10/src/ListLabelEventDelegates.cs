@@ -1,0 +1,18 @@
+namespace evrilix.ListLabel10
+{
+    /// <summary>
+    /// The delegate for the Enable Menu event
+    /// </summary>
+    public delegate void EnableMenuHandler(object sender, EnableMenuEventArgs e);
+
+    /// <summary>
+    /// The delegate for the Evaluate function event
+    /// </summary>
+    public delegate void EvaluateFunctionHandler(object sender, EvaluateFunctionEventArgs e);
+
+    /// <summary>
+    /// The delegate for the Evaluate event
+    /// </summary>
+    public delegate void EvaluateHandler(object sender, EvaluateEventArgs e);
+
+}
