@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using Scanner;
 using Xunit;
 
+// The Windows Forms tests must not run beside each other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class ScannerTests
 {
     // Clicks a Form1 button and runs the action inside the booking form it opens modally, then

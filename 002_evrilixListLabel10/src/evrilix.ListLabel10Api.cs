@@ -20,6 +20,24 @@ namespace evrilix.ListLabel10
     	public int lReply;
     	public int lUserParameter;
 	}
+
+	//Rectangle in device units
+	[StructLayout(LayoutKind.Sequential)]
+	public struct RECT
+	{
+		public int left;
+		public int top;
+		public int right;
+		public int bottom;
+	}
+
+	//Point in device units
+	[StructLayout(LayoutKind.Sequential)]
+	public struct PointInt
+	{
+		public int x;
+		public int y;
+	}
 	#pragma warning restore 0649
 	#endregion
 	

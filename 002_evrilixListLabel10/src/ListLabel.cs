@@ -1,0 +1,111 @@
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+
+namespace evrilix.ListLabel10
+{
+    /// <summary>
+    /// The report component: holds the fields, designer functions and objects and the data source
+    /// of a report, and the engine job they are handed to.
+    /// </summary>
+    public class ListLabel : Component
+    {
+        private LlCore m_Core = new LlCore();
+        private FieldCollection m_Fields;
+        private DesignerFunctionCollection m_DesignerFunctions;
+        private DesignerObjectCollection m_DesignerObjects;
+        private LlLanguage m_Language;
+        private object m_DataSource = null;
+        private string m_DataMember = string.Empty;
+
+        /// <summary>
+        /// Initializes a new instance of the ListLabel class with a German engine job.
+        /// </summary>
+        public ListLabel()
+            : this(LlLanguage.German)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ListLabel class with an engine job in the given language.
+        /// </summary>
+        public ListLabel(LlLanguage language)
+        {
+            this.m_Fields = new FieldCollection(this);
+            this.m_DesignerFunctions = new DesignerFunctionCollection(this);
+            this.m_DesignerObjects = new DesignerObjectCollection(this);
+            this.Language = language;
+            this.m_Core.LlSetExtension(new LLXBase(this));
+        }
+
+        /// <summary>
+        /// The engine job.
+        /// </summary>
+        [Browsable(false)]
+        public LlCore Core
+        {
+            get { return this.m_Core; }
+        }
+
+        /// <summary>
+        /// The fields of the report.
+        /// </summary>
+        [Browsable(false)]
+        public FieldCollection Fields
+        {
+            get { return this.m_Fields; }
+        }
+
+        /// <summary>
+        /// The functions offered in the designer.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public DesignerFunctionCollection DesignerFunctions
+        {
+            get { return this.m_DesignerFunctions; }
+        }
+
+        /// <summary>
+        /// The objects offered in the designer.
+        /// </summary>
+        [Browsable(false)]
+        public DesignerObjectCollection DesignerObjects
+        {
+            get { return this.m_DesignerObjects; }
+        }
+
+        /// <summary>
+        /// Language of the engine job.
+        /// </summary>
+        [DefaultValue(LlLanguage.German)]
+        public LlLanguage Language
+        {
+            get { return this.m_Language; }
+            set
+            {
+                this.m_Language = value;
+                this.m_Core.LlSetLanguage(value);
+            }
+        }
+
+        /// <summary>
+        /// The data source of the report, a DataSet.
+        /// </summary>
+        [Editor(typeof(Design.DataSourceEditor), typeof(UITypeEditor))]
+        public object DataSource
+        {
+            get { return this.m_DataSource; }
+            set { this.m_DataSource = value; }
+        }
+
+        /// <summary>
+        /// The table of the data source that the report shows.
+        /// </summary>
+        [DefaultValue(""), Editor(typeof(Design.DataMemberEditor), typeof(UITypeEditor))]
+        public string DataMember
+        {
+            get { return this.m_DataMember; }
+            set { this.m_DataMember = value; }
+        }
+    }
+}
