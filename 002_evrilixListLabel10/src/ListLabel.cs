@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing.Design;
 
 namespace evrilix.ListLabel10
@@ -106,6 +107,58 @@ namespace evrilix.ListLabel10
         {
             get { return this.m_DataMember; }
             set { this.m_DataMember = value; }
+        }
+
+        /// <summary>
+        /// Opens the designer on projectFile, with one field per column of the DataMember table of
+        /// the DataSource, valued from its first row; without that table the defined fields stay.
+        /// </summary>
+        public void Design(string projectFile)
+        {
+            DataTable table = this.GetDataTable();
+            if (table != null)
+                this.DefineRow(table, table.Rows.Count > 0 ? table.Rows[0] : null);
+            this.m_Core.LlDefineLayout(projectFile);
+        }
+
+        /// <summary>
+        /// Prints projectFile with one record per row of the DataMember table of the DataSource.
+        /// </summary>
+        public void Print(string projectFile)
+        {
+            DataTable table = this.GetDataTable();
+            this.m_Core.LlPrintStart(projectFile);
+            try
+            {
+                if (table != null)
+                {
+                    foreach (DataRow row in table.Rows)
+                    {
+                        this.DefineRow(table, row);
+                        this.m_Core.LlPrintFields();
+                    }
+                }
+            }
+            finally
+            {
+                this.m_Core.LlPrintEnd();
+            }
+        }
+
+        private DataTable GetDataTable()
+        {
+            DataSet dataSet = this.m_DataSource as DataSet;
+            return dataSet == null ? null : dataSet.Tables[this.m_DataMember];
+        }
+
+        /// <summary>
+        /// Replaces the fields by one per column, valued from the row as text; empty without a row.
+        /// </summary>
+        private void DefineRow(DataTable table, DataRow row)
+        {
+            this.m_Fields.Clear();
+            foreach (DataColumn column in table.Columns)
+                this.m_Fields.Add(column.ColumnName, row == null ? string.Empty : row[column].ToString());
         }
     }
 }
