@@ -42,7 +42,6 @@ namespace evrilix.ListLabel10
         /// <summary>
         /// The engine job.
         /// </summary>
-        [Browsable(false)]
         public LlCore Core
         {
             get { return this.m_Core; }
@@ -51,7 +50,6 @@ namespace evrilix.ListLabel10
         /// <summary>
         /// The fields of the report.
         /// </summary>
-        [Browsable(false)]
         public FieldCollection Fields
         {
             get { return this.m_Fields; }
@@ -69,7 +67,6 @@ namespace evrilix.ListLabel10
         /// <summary>
         /// The objects offered in the designer.
         /// </summary>
-        [Browsable(false)]
         public DesignerObjectCollection DesignerObjects
         {
             get { return this.m_DesignerObjects; }
