@@ -68,12 +68,12 @@ namespace evrilix.ListLabel10
 
         public void LlDefineFieldExt(string name, string value, LlFieldType type)
         {
-            this.m_Fields[name] = value;
+            this.LlDefineField(name, value);
         }
 
         public void LlDefineFieldExtHandle(string name, IntPtr handle, LlFieldType type)
         {
-            this.m_Fields[name] = handle.ToString();
+            this.LlDefineField(name, handle.ToString());
         }
 
         /// <summary>
