@@ -88,6 +88,8 @@ public class ListLabelTests
         object result;
         function.Execute(out result, out type, out typeLL, ref decs, 1, "4", null, null, null);
         Assert.Equal("8", result);
+        ((ILLXFunction)new DesignerFunction()).Execute(out result, out type, out typeLL, ref decs, 1, "4", null, null, null);
+        Assert.Equal("", result);
 
         string hint, values;
         function.GetParaValueHint(0, out hint, out values);

@@ -224,14 +224,14 @@ namespace evrilix.ListLabel10
         /// <param name="VarArg4">Value of the fourth argument.</param>
         void ILLXFunction.Execute(out object pVarRes, out int pnTypeRes, out int pnTypeResLL, ref int pnDecs, int nArgs, object VarArg1, object VarArg2, object VarArg3, object VarArg4) 
         {
-            // The handler is expected to set ResultValue, because the event args start with a null
-            // result.
+            // The handler is expected to set ResultValue; the event args start with a null result,
+            // which is handed back as an empty string.
             EvaluateFunctionEventArgs e = new EvaluateFunctionEventArgs(this.ResultType, pnDecs, nArgs, VarArg1, VarArg2, VarArg3, VarArg4);
 
             this.OnEvaluateFunction(e);
 
             // The result is always handed back as its string form, whatever ResultType says.
-            pVarRes = e.ResultValue.ToString();
+            pVarRes = Convert.ToString(e.ResultValue);
             pnTypeRes = (int)e.ResultType;
             pnTypeResLL = (int)GetLlFieldTypeFromParamType(e.ResultType);
             pnDecs = e.DecimalPositions;

@@ -89,11 +89,11 @@ namespace evrilix.ListLabel10
 		void FirstCreation(IntPtr hWndParent);
 		
 		/// <summary>
-		/// This is a single int passed by reference, not a size structure, so only 4 bytes are
-		/// exchanged.
+		/// The minimal size is exchanged as a point structure by reference: width in x, height in
+		/// y.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.Error)]
-		void GetMinDimensionsSCM(bool bForNew, ref int ptMinSize);
+		void GetMinDimensionsSCM(bool bForNew, ref PointInt ptMinSize);
 
 		[return: MarshalAs(UnmanagedType.Error)]
 		void Show(IntPtr hDC, ref RECT prcPaint, IntPtr hExportProfJob, IntPtr hExportProfList, int nExportVerbosity, int nDestination, bool bSelected);
@@ -165,12 +165,12 @@ namespace evrilix.ListLabel10
 		int CancelEditPart();
 		
 		/// <summary>
-		/// The effect is passed by value, so any change the callee makes to it is not seen by the
-		/// caller.
+		/// The effect is passed by reference, so the callee writes the resulting drop effect back
+		/// to the caller.
 		/// </summary>
 		[PreserveSig]
 		[MethodImpl(MethodImplOptions.PreserveSig)]
-		int OnDragDrop([MarshalAs(UnmanagedType.IUnknown)] object pDataObj, int grfKeyState, int p, int pdwEffect, bool bQuery);
+		int OnDragDrop([MarshalAs(UnmanagedType.IUnknown)] object pDataObj, int grfKeyState, int p, ref int pdwEffect, bool bQuery);
 
 
 		[return: MarshalAs(UnmanagedType.Error)]

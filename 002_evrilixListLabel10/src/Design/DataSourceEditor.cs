@@ -61,14 +61,17 @@ namespace evrilix.ListLabel10.Design
 					ListLabel ventryLabel = (ListLabel)context.Instance;
 					ventryLabel.DataMember = result.Tables[0].TableName;
 				}
+				list.Dispose();
 				return result;
 			}
 			else if (list.SelectedIndex == (list.Items.Count - 1))
 			{
 				ListLabel ventryLabel = (ListLabel)context.Instance;
 				ventryLabel.DataMember = "";
+				list.Dispose();
 				return null;
 			}
+			list.Dispose();
 			return value;
 
 		}
