@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using BCD.net;
 using Scanner;
 using Xunit;
 
@@ -110,6 +111,15 @@ public class ScannerTests
             closed = !f.Visible;
         });
         Assert.True(closed);
+    }
+
+    [Fact]
+    public void ClosedUmbuchungFormTakesNoMoreScans()
+    {
+        Form booking = OpenFromMain("UmbuchungButton", f => KeyUp(f, Keys.F4));
+        CBScanner scanner = ((UmbuchungForm)booking).BScanner;
+        typeof(CBScanner).GetMethod("Raise", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scanner, new object[] { "12" });
+        Assert.Null(typeof(UmbuchungForm).GetField("vonPlatz", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(booking));
     }
 
     [Theory]

@@ -6,7 +6,8 @@ namespace Scanner
     using System.Windows.Forms;
 
     /// <summary>
-    /// Main window: each button opens its booking form modally, started at the time of the click.
+    /// Main window: each button opens its booking form modally, started at the time of the click,
+    /// and disposes it once closed.
     /// </summary>
     public class Form1 : Form
     {
@@ -32,22 +33,34 @@ namespace Scanner
 
         private void InventurButton_Click(object sender, EventArgs e)
         {
-            new MainScanForm(MainScanForm.ScanModus.Inventur, DateTime.Now).ShowDialog();
+            using (MainScanForm form = new MainScanForm(MainScanForm.ScanModus.Inventur, DateTime.Now))
+            {
+                form.ShowDialog();
+            }
         }
 
         private void EntnahmeButton_Click(object sender, EventArgs e)
         {
-            new MainScanForm(MainScanForm.ScanModus.Entnahme, DateTime.Now).ShowDialog();
+            using (MainScanForm form = new MainScanForm(MainScanForm.ScanModus.Entnahme, DateTime.Now))
+            {
+                form.ShowDialog();
+            }
         }
 
         private void ZubuchungButton_Click(object sender, EventArgs e)
         {
-            new MainScanForm(MainScanForm.ScanModus.Zubuchung, DateTime.Now).ShowDialog();
+            using (MainScanForm form = new MainScanForm(MainScanForm.ScanModus.Zubuchung, DateTime.Now))
+            {
+                form.ShowDialog();
+            }
         }
 
         private void UmbuchungButton_Click(object sender, EventArgs e)
         {
-            new UmbuchungForm(DateTime.Now).ShowDialog();
+            using (UmbuchungForm form = new UmbuchungForm(DateTime.Now))
+            {
+                form.ShowDialog();
+            }
         }
 
         private void InitializeComponent()

@@ -217,6 +217,11 @@ namespace Scanner
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.BScanner != null))
+            {
+                this.BScanner.Enable(false);
+                this.BScanner.OnScanned -= new ScannerEventHandler(this.FormScanTest_OnScanned);
+            }
             base.Dispose(disposing);
         }
 
