@@ -33,7 +33,7 @@ public class ScannerTests
 
     private static void Scan(Form booking, string data, int errCode = 0)
     {
-        booking.GetType().GetMethod("FormScanTest_OnScanned").Invoke(booking, new object[] { data, (uint)data.Length, 0, errCode });
+        booking.GetType().GetMethod("BScanner_OnScanned").Invoke(booking, new object[] { data, (uint)data.Length, 0, errCode });
     }
 
     private static void KeyUp(Control box, Keys key)

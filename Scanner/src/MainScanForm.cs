@@ -51,9 +51,9 @@ namespace Scanner
             this.scanStartedAt = start;
             this.BScanner = new CBScanner();
             this.BScanner.Enable(true);
-            // Scans arrive through FormScanTest_OnScanned, which fills place, then item, in that
+            // Scans arrive through BScanner_OnScanned, which fills place, then item, in that
             // fixed order.
-            this.BScanner.OnScanned += new ScannerEventHandler(this.FormScanTest_OnScanned);
+            this.BScanner.OnScanned += new ScannerEventHandler(this.BScanner_OnScanned);
             this.BScanner.EnableAutoScan(false);
             this.BScanner.EnableBeep(true);
             this.BScanner.EnableALLBarcode(true);
@@ -71,7 +71,7 @@ namespace Scanner
             if (disposing && (this.BScanner != null))
             {
                 this.BScanner.Enable(false);
-                this.BScanner.OnScanned -= new ScannerEventHandler(this.FormScanTest_OnScanned);
+                this.BScanner.OnScanned -= new ScannerEventHandler(this.BScanner_OnScanned);
             }
             base.Dispose(disposing);
         }
@@ -298,7 +298,7 @@ namespace Scanner
         /// A scan with errCode 0 fills the first empty slot; once both are set, further good scans
         /// are ignored until reset.
         /// </summary>
-        public void FormScanTest_OnScanned(string strScanData, uint nLen, int barType, int errCode)
+        public void BScanner_OnScanned(string strScanData, uint nLen, int barType, int errCode)
         {
             if (errCode == 0)
             {
@@ -332,11 +332,11 @@ namespace Scanner
 
         private void MengeTxtBox_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 13) || (e.KeyCode == Keys.Return))
+            if (e.KeyCode == Keys.Return)
             {
                 // The quantity is only checked for being non-empty; any text, including
                 // non-numbers, is written as is.
-                if (((((TextBox) sender).Text != string.Empty) && !string.IsNullOrEmpty(this.Lagerort)) && !string.IsNullOrEmpty(this.Artikel))
+                if (((TextBox) sender).Text != string.Empty && !string.IsNullOrEmpty(this.Lagerort) && !string.IsNullOrEmpty(this.Artikel))
                 {
                     DateTime now = DateTime.Now;
                     // Line format: date;time;booking word;place padded with leading zeros to 13
@@ -354,7 +354,7 @@ namespace Scanner
             }
             // F4 closes the form from the quantity box as well, since the box consumes the key
             // before the form does.
-            if ((e.KeyValue == 0x73) || (e.KeyCode == Keys.F4))
+            if (e.KeyCode == Keys.F4)
             {
                 base.Close();
             }
@@ -362,7 +362,7 @@ namespace Scanner
 
         private void MainScanForm_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 0x73) || (e.KeyCode == Keys.F4))
+            if (e.KeyCode == Keys.F4)
             {
                 base.Close();
             }

@@ -1,6 +1,5 @@
 namespace Scanner
 {
-    using BCD.net;
     using System;
     using System.Windows.Forms;
 

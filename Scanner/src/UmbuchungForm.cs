@@ -51,7 +51,7 @@ namespace Scanner
             this.scanStartedAt = started;
             this.BScanner = new CBScanner();
             this.BScanner.Enable(true);
-            this.BScanner.OnScanned += new ScannerEventHandler(this.FormScanTest_OnScanned);
+            this.BScanner.OnScanned += new ScannerEventHandler(this.BScanner_OnScanned);
             this.BScanner.EnableAutoScan(false);
             this.BScanner.EnableBeep(true);
             this.BScanner.EnableALLBarcode(true);
@@ -136,7 +136,7 @@ namespace Scanner
         /// Good scans fill source, then target, then item in that order; after all three, further
         /// scans are ignored until reset.
         /// </summary>
-        public void FormScanTest_OnScanned(string strScanData, uint nLen, int barType, int errCode)
+        public void BScanner_OnScanned(string strScanData, uint nLen, int barType, int errCode)
         {
             if (errCode == 0)
             {
@@ -178,11 +178,11 @@ namespace Scanner
 
         private void mengetxtbox_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 13) || (e.KeyCode == Keys.Return))
+            if (e.KeyCode == Keys.Return)
             {
                 // All three scans must be present and the quantity non-empty; the quantity is not
                 // parsed.
-                if (((((TextBox) sender).Text != string.Empty) && !string.IsNullOrEmpty(this.vonPlatz) && !string.IsNullOrEmpty(this.zuPlatz)) && !string.IsNullOrEmpty(this.artikel))
+                if (((TextBox) sender).Text != string.Empty && !string.IsNullOrEmpty(this.vonPlatz) && !string.IsNullOrEmpty(this.zuPlatz) && !string.IsNullOrEmpty(this.artikel))
                 {
                     DateTime now = DateTime.Now;
                     // Both places are padded with leading zeros to 13 characters, e.g.
@@ -197,7 +197,7 @@ namespace Scanner
                 }
             }
             // F4 also closes the form from the quantity box.
-            if ((e.KeyValue == 0x73) || (e.KeyCode == Keys.F4))
+            if (e.KeyCode == Keys.F4)
             {
                 base.Close();
             }
@@ -205,7 +205,7 @@ namespace Scanner
 
         private void UmbuchungForm_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 0x73) || (e.KeyCode == Keys.F4))
+            if (e.KeyCode == Keys.F4)
             {
                 base.Close();
             }
@@ -220,7 +220,7 @@ namespace Scanner
             if (disposing && (this.BScanner != null))
             {
                 this.BScanner.Enable(false);
-                this.BScanner.OnScanned -= new ScannerEventHandler(this.FormScanTest_OnScanned);
+                this.BScanner.OnScanned -= new ScannerEventHandler(this.BScanner_OnScanned);
             }
             base.Dispose(disposing);
         }
