@@ -1,7 +1,6 @@
 using System;
 
 using System.ComponentModel;
-using System.ComponentModel.Design;
 
 using System.Collections;
 using System.Collections.Specialized;
@@ -1019,15 +1018,13 @@ namespace evrilix.ListLabel10
         {
 
             private System.Collections.IEnumerator baseEnumerator;
-            private IEnumerable temp;
 
             /// @cond - Suppress Doxygen
             public DesignerFunctionEnumerator(DesignerFunctionCollection mappings)
             {
-                this.temp = ((IEnumerable)(mappings));
                 // This wraps the CollectionBase enumerator, so changing the collection while
                 // enumerating makes MoveNext throw.
-                this.baseEnumerator = this.temp.GetEnumerator();
+                this.baseEnumerator = ((IEnumerable)mappings).GetEnumerator();
             }
             /// @endcond
 

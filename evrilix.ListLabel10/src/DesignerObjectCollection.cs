@@ -42,7 +42,7 @@ namespace evrilix.ListLabel10
 
             internal DesignerObjectEnumerator(DesignerObjectCollection mappings)
             {
-                this.baseEnumerator = ((IEnumerable)(mappings)).GetEnumerator();
+                this.baseEnumerator = ((IEnumerable)mappings).GetEnumerator();
             }
 
             public ILLXObject Current

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-
 namespace evrilix.ListLabel10
 {
     /// <summary>

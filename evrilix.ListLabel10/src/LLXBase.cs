@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-
 namespace evrilix.ListLabel10
 {
   /// <summary>
@@ -57,18 +54,18 @@ namespace evrilix.ListLabel10
     #endregion
 
     #region IDesignerObjectEnumeration
-    void IDesignerObjectEnumeration.Next(int size, out object functions, out int count)
+    void IDesignerObjectEnumeration.Next(int size, out object objects, out int count)
     {
       if (m_DesignerObjectEnumerator == null)
         m_DesignerObjectEnumerator = m_Parent.DesignerObjects.GetEnumerator();
       if (m_DesignerObjectEnumerator.MoveNext())
       {
-        functions = m_DesignerObjectEnumerator.Current;
+        objects = m_DesignerObjectEnumerator.Current;
         count = 1;
       }
       else
       {
-        functions = null;
+        objects = null;
         count = 0;
         // Cleared for the same reason as functions, so the next object walk starts from the top.
         m_DesignerObjectEnumerator = null;

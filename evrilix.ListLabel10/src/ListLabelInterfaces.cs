@@ -271,7 +271,7 @@ namespace evrilix.ListLabel10
 		void Next
 		(
 			int size,
-			[MarshalAs(UnmanagedType.IUnknown)] out object functions,
+			[MarshalAs(UnmanagedType.IUnknown)] out object objects,
 			out int count
 		);
 

@@ -1,7 +1,4 @@
-using System.Security;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using System.Runtime.Serialization.Formatters.Binary;
 
 namespace evrilix.ListLabel10
 {

@@ -2,12 +2,8 @@ using System;
 using System.Data;
 
 using System.ComponentModel;
-using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
-using System.Windows.Forms;
 using System.Drawing.Design;
-using System.Web.UI.Design;
-using evrilix.ListLabel10;
 
 namespace evrilix.ListLabel10.Design
 {

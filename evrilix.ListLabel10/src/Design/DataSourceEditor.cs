@@ -1,12 +1,8 @@
 using System;
 using System.Data;
 using System.ComponentModel;
-using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
-using System.Windows.Forms;
 using System.Drawing.Design;
-using System.Web.UI.Design;
-using evrilix.ListLabel10;
 
 namespace evrilix.ListLabel10.Design
 {
@@ -58,16 +54,16 @@ namespace evrilix.ListLabel10.Design
 				// current member unchanged.
 				if (result.Tables.Count > 0)
 				{
-					ListLabel ventryLabel = (ListLabel)context.Instance;
-					ventryLabel.DataMember = result.Tables[0].TableName;
+					ListLabel vListLabel = (ListLabel)context.Instance;
+					vListLabel.DataMember = result.Tables[0].TableName;
 				}
 				list.Dispose();
 				return result;
 			}
 			else if (list.SelectedIndex == (list.Items.Count - 1))
 			{
-				ListLabel ventryLabel = (ListLabel)context.Instance;
-				ventryLabel.DataMember = "";
+				ListLabel vListLabel = (ListLabel)context.Instance;
+				vListLabel.DataMember = "";
 				list.Dispose();
 				return null;
 			}
